@@ -669,4 +669,178 @@ namespace Keysight.Ccl.Licensing.Core.AutoActivationServiceContract
         {
         }
     }
+
+    /// <summary>
+    /// A list of strings.
+    /// </summary>
+    [System.Runtime.Serialization.CollectionDataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class StringList : System.Collections.Generic.List<string>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Keysight.Ccl.Licensing.Core.AutoActivationServiceContract.StringList"/> class.
+        /// </summary>
+        public StringList()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Keysight.Ccl.Licensing.Core.AutoActivationServiceContract.StringList"/> class.
+        /// </summary>
+        /// <param name="collection">Enumerable collection that will be copied to create new instance.</param>
+        public StringList(System.Collections.Generic.IEnumerable<string> collection)
+            : base(collection)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A list of <see cref="LicenseFile"/> objects.
+    /// </summary>
+    [System.Runtime.Serialization.CollectionDataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class LicenseFileList : System.Collections.Generic.List<LicenseFile>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Keysight.Ccl.Licensing.Core.AutoActivationServiceContract.LicenseFileList"/> class.
+        /// </summary>
+        public LicenseFileList()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Keysight.Ccl.Licensing.Core.AutoActivationServiceContract.LicenseFileList"/> class.
+        /// </summary>
+        /// <param name="collection">Enumerable collection that will be copied to create new instance.</param>
+        public LicenseFileList(System.Collections.Generic.IEnumerable<LicenseFile> collection)
+            : base(collection)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A list of <see cref="CertificateEntitlementsInfo"/> objects.
+    /// </summary>
+    [System.Runtime.Serialization.CollectionDataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class CertificateEntitlementsInfoList : System.Collections.Generic.List<CertificateEntitlementsInfo>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Keysight.Ccl.Licensing.Core.AutoActivationServiceContract.CertificateEntitlementsInfoList"/> class.
+        /// </summary>
+        public CertificateEntitlementsInfoList()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Keysight.Ccl.Licensing.Core.AutoActivationServiceContract.CertificateEntitlementsInfoList"/> class.
+        /// </summary>
+        /// <param name="collection">Enumerable collection that will be copied to create new instance.</param>
+        public CertificateEntitlementsInfoList(System.Collections.Generic.IEnumerable<CertificateEntitlementsInfo> collection)
+            : base(collection)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A dictionary of strings, such as host-ID type to host-ID value.
+    /// </summary>
+    [System.Runtime.Serialization.CollectionDataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class StringDictionary : System.Collections.Generic.Dictionary<string, string>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Keysight.Ccl.Licensing.Core.AutoActivationServiceContract.StringDictionary"/> class.
+        /// </summary>
+        public StringDictionary()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Keysight.Ccl.Licensing.Core.AutoActivationServiceContract.StringDictionary"/> class.
+        /// </summary>
+        /// <param name="dictionary">Dictionary whose entries will be copied to create new instance.</param>
+        public StringDictionary(System.Collections.Generic.IDictionary<string, string> dictionary)
+            : base(dictionary)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A request item of an <see cref="ActivationRequest"/>.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class ActivationRequestItem
+    {
+    }
+
+    /// <summary>
+    /// A group of candidate entitlements.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class CandidateGroup
+    {
+    }
+
+    /// <summary>
+    /// Candidate entitlements from which entitlements can be selected for activation.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class CandidatesInfo
+    {
+        /// <summary>
+        /// Gets or sets the list of candidate groups.
+        /// </summary>
+        [System.Runtime.Serialization.DataMember()]
+        public CandidateGroupList CandidateGroups { get; set; }
+    }
+
+    /// <summary>
+    /// Status of a registration.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class RegistrationStatus
+    {
+        /// <summary>
+        /// Gets or sets the login name to be used in subsequent calls.
+        /// </summary>
+        [System.Runtime.Serialization.DataMember()]
+        public string LoginName { get; set; }
+    }
+
+    /// <summary>
+    /// Client information.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class ClientInfo
+    {
+    }
+
+    /// <summary>
+    /// Personal information.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class PersonalInformation
+    {
+    }
+
+    /// <summary>
+    /// Constraints pertaining to customer registration.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class RegistrationConstraints
+    {
+    }
+
+    /// <summary>
+    /// Login result.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class LoginResult
+    {
+    }
+
+    /// <summary>
+    /// Certificate entitlements information.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = AutoActivationServiceContract.Constants.Namespace)]
+    public class CertificateEntitlementsInfo
+    {
+    }
 }

@@ -1,0 +1,7 @@
+[assembly: System.Reflection.AssemblyVersion(Keysight.Ccl.BuildInfo.VersionString)]
+[assembly: System.Reflection.AssemblyFileVersion(Keysight.Ccl.BuildInfo.VersionString)]
+[assembly: System.Reflection.AssemblyCompany(Keysight.Ccl.BuildInfo.Company)]
+[assembly: System.Reflection.AssemblyProduct(Keysight.Ccl.BuildInfo.Product)]
+[assembly: System.Reflection.AssemblyCopyright(Keysight.Ccl.BuildInfo.Copyright)]
+[assembly: System.Reflection.AssemblyConfiguration(Keysight.Ccl.BuildInfo.Configuration)]
+[assembly: System.Reflection.AssemblyDescription(Keysight.Ccl.BuildInfo.DescriptionPrefix + " - Auto-activation service contract")]
