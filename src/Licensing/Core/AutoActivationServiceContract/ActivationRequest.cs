@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 
 namespace Keysight.Ccl.Licensing.Core.AutoActivationServiceContract
 {
-    [DataContract(Namespace = "urn:C3915E4C-0C0B-4068-847D-1BE9AEA40906")]
+    [DataContract(Namespace = Constants.Namespace)]
     public class ActivationRequest
     {
         [DataMember]
